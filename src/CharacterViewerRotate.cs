@@ -3,6 +3,8 @@ using UnityEngine;
 
 [Serializable]
 public partial class CharacterViewerRotate : MonoBehaviour {
+	public Vector2 clickPos, offsetPos;
+	public float divider;
 	public CharacterViewerRotate() => divider = 80;
 	public virtual void Start () {
 		clickPos = new Vector2 (0, 0);
