@@ -18,10 +18,10 @@ public partial class CharacterViewerRotate : MonoBehaviour {
 		// there.
 		if (Input.GetKeyDown (leftClick ())) clickPos = mouseXY ();
 		if (Input.GetKey (leftClick ())) offsetPos = clickPos - mouseXY ();
-			// Runs every frame even with no drag, when the offset is zero. Screen Y grows upward,
-			// so the negated Y tilts the model toward the drag; a 160-pixel offset turns 2 degrees
-			// per frame.
-			transform.Rotate (new Vector3 (-(offsetPos.y/divider), (offsetPos.x/divider), 0), Space.Self);
+		// Runs every frame even with no drag, when the offset is zero. Screen Y grows upward,
+		// so the negated Y tilts the model toward the drag; a 160-pixel offset turns 2 degrees
+		// per frame.
+		transform.Rotate (new Vector3 (-(offsetPos.y/divider), (offsetPos.x/divider), 0), Space.Self);
 	}
 
 	public virtual void OnGUI (){}
